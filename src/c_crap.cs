@@ -1,0 +1,26 @@
+using System;
+
+/// <summary>
+/// An idle-chatter line with its limits; several limits are strings, others integers.
+/// </summary>
+[Serializable]
+public class c_crap : Il2CppSystem.Object
+{
+	public int crap_id;
+
+	public string L_crap_des;
+
+	public string scene_area_point_id;
+
+	public int role_limit;
+
+	public string time_limit;
+
+	public int crap_group_limit;
+
+	public string character_limit;
+
+	public string talk_topic_limit;
+
+	public int other_limit;
+}
