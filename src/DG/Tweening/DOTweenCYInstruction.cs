@@ -31,6 +31,21 @@ public static class DOTweenCYInstruction
 		public static readonly nint NativeMethodInfoPtr_get_keepWaiting_Public_Virtual_get_Boolean_0;
 
 		public static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Tween_0;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WaitForCompletion(Tween tween)
+		{
+			t = tween;
+		}
+
+		public override bool keepWaiting
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return t.active && !t.isComplete;
+			}
+		}
 	}
 
 	public class WaitForRewind : CustomYieldInstruction
@@ -48,6 +63,21 @@ public static class DOTweenCYInstruction
 		public static readonly nint NativeMethodInfoPtr_get_keepWaiting_Public_Virtual_get_Boolean_0;
 
 		public static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Tween_0;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WaitForRewind(Tween tween)
+		{
+			t = tween;
+		}
+
+		public override bool keepWaiting
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return t.active && (!t.playedOnce || t.Elapsed() > 0);
+			}
+		}
 	}
 
 	public class WaitForKill : CustomYieldInstruction
@@ -65,6 +95,21 @@ public static class DOTweenCYInstruction
 		public static readonly nint NativeMethodInfoPtr_get_keepWaiting_Public_Virtual_get_Boolean_0;
 
 		public static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Tween_0;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WaitForKill(Tween tween)
+		{
+			t = tween;
+		}
+
+		public override bool keepWaiting
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return t.active;
+			}
+		}
 	}
 
 	public class WaitForElapsedLoops : CustomYieldInstruction
@@ -96,6 +141,22 @@ public static class DOTweenCYInstruction
 		public static readonly nint NativeMethodInfoPtr_get_keepWaiting_Public_Virtual_get_Boolean_0;
 
 		public static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Tween_Int32_0;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WaitForElapsedLoops(Tween tween, int elapsedLoops)
+		{
+			t = tween;
+			this.elapsedLoops = elapsedLoops;
+		}
+
+		public override bool keepWaiting
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return t.active && t.completedLoops < elapsedLoops;
+			}
+		}
 	}
 
 	public class WaitForPosition : CustomYieldInstruction
@@ -126,6 +187,22 @@ public static class DOTweenCYInstruction
 		public static readonly nint NativeMethodInfoPtr_get_keepWaiting_Public_Virtual_get_Boolean_0;
 
 		public static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Tween_Single_0;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WaitForPosition(Tween tween, float position)
+		{
+			t = tween;
+			this.position = position;
+		}
+
+		public override bool keepWaiting
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return t.active && t.Elapsed() < position;
+			}
+		}
 	}
 
 	public class WaitForStart : CustomYieldInstruction
@@ -143,5 +220,20 @@ public static class DOTweenCYInstruction
 		public static readonly nint NativeMethodInfoPtr_get_keepWaiting_Public_Virtual_get_Boolean_0;
 
 		public static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Tween_0;
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WaitForStart(Tween tween)
+		{
+			t = tween;
+		}
+
+		public override bool keepWaiting
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return t.active && !t.playedOnce;
+			}
+		}
 	}
 }

@@ -44,6 +44,12 @@ namespace BrideNor.PC.TaskManager
 
         void Update()
         {
+            // Each frame, entry 0 goes out once the request in flight has been released.
+            if (requestList.Count > 0 && !isWaiting)
+            {
+                isWaiting = true;
+                StartRequestSendData();
+            }
         }
 
         public void WaitOne()
@@ -72,6 +78,10 @@ namespace BrideNor.PC.TaskManager
 
         public void SyncInvokeAllTask()
         {
+            while (requestList.Count > 0)
+            {
+                StartRequestSendData();
+            }
         }
 
         public void StartRequest(BrideNorBaseRequest mRequest, ResponseHandle responseHandle, IList<Dictionary<string, object>> list)
@@ -84,17 +94,23 @@ namespace BrideNor.PC.TaskManager
         private void StartRequestSendData()
         {
 
-            // Always sends entry 0; with empty lists the indexing throws.
+            // Always sends entry 0 and takes it out of all three lists; with empty lists the
+            // indexing throws.
             StartCoroutine(
                 SendData(requestList[0], responseHandleList[0],
                     dataList[0])
             );
+            requestList.RemoveAt(0);
+            responseHandleList.RemoveAt(0);
+            dataList.RemoveAt(0);
         }
 
         private IEnumerator SendData(BrideNorBaseRequest mRequest, ResponseHandle responseHandle, IList<Dictionary<string, object>> list)
         {
             Debug.Log("requestList"+list.Count);
             yield return mRequest.Request(list);
+            responseHandle?.Invoke();
+            Release();
         }
     }
 }
