@@ -105,12 +105,6 @@ namespace Il2CppSystem.Collections.Generic
 
 		public int Count => entries.Count;
 
-		public TValue this[TKey key]
-		{
-			get => entries[key];
-			set => entries[key] = value;
-		}
-
 		public void Add(TKey key, TValue value)
 		{
 			entries.Add(key, value);
