@@ -82,6 +82,9 @@ namespace DG.Tweening
 		/// </summary>
 		public float position { get; private set; }
 
+		/// <summary>
+		/// -1 loops without end.
+		/// </summary>
 		public Tween SetLoops(int loops)
 		{
 			this.loops = loops;
@@ -110,7 +113,7 @@ namespace DG.Tweening
 			position += deltaTime;
 			while (position >= duration)
 			{
-				if (++completedLoops >= loops)
+				if (++completedLoops >= loops && loops != -1)
 				{
 					Complete();
 					return;

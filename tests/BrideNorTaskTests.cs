@@ -36,6 +36,35 @@ public class BrideNorTaskTests
 	}
 
 	[Fact]
+	public void AThrowingHandleStillLetsTheNextRequestGo()
+	{
+		using Stubs.Receiver receiver = new Stubs.Receiver();
+		int called = 0;
+		BrideNorTask task = BrideNorTask.SingleTask();
+		task.StartRequest(new BrideNorBaseRequest(receiver.Url), (Action<Map>)(_ => throw new InvalidOperationException("bad answer")), new List<Dictionary<string, object>> { new() { ["event"] = "first" } });
+		task.StartRequest(new BrideNorBaseRequest(receiver.Url), (Action<Map>)(_ => called++), new List<Dictionary<string, object>> { new() { ["event"] = "second" } });
+
+		int thrown = 0;
+		Stopwatch clock = Stopwatch.StartNew();
+		while (called == 0 && clock.Elapsed < TimeSpan.FromSeconds(10))
+		{
+			try
+			{
+				Engine.RunFrame();
+			}
+			catch (Il2CppInterop.Runtime.Il2CppException)
+			{
+				thrown++;
+			}
+			Thread.Sleep(5);
+		}
+
+		Assert.Equal(1, thrown);
+		Assert.Equal(1, called);
+		Assert.False(task.isWaiting);
+	}
+
+	[Fact]
 	public void SingleTaskIsTheOneComponentOnTheSdkObject()
 	{
 		BrideNorTask task = BrideNorTask.SingleTask();

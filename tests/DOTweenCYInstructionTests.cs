@@ -60,6 +60,16 @@ public class DOTweenCYInstructionTests
 		Assert.False(completion.keepWaiting);
 		Assert.False(position.keepWaiting);
 
+		Tween endless = NewTween(-1);
+		CustomYieldInstruction thirdLoop = new DOTweenCYInstruction.WaitForElapsedLoops(endless, 3);
+		CustomYieldInstruction never = new DOTweenCYInstruction.WaitForCompletion(endless);
+		DOTween.ManualUpdate(2.5f, 2.5f);
+		Assert.True(thirdLoop.keepWaiting);
+		DOTween.ManualUpdate(1f, 1f);
+		Assert.False(thirdLoop.keepWaiting);
+		Assert.True(never.keepWaiting);
+		endless.Kill();
+
 		Tween rewound = NewTween(1);
 		CustomYieldInstruction rewind = new DOTweenCYInstruction.WaitForRewind(rewound);
 		Assert.True(rewind.keepWaiting);

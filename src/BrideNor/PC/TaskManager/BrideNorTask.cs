@@ -109,8 +109,14 @@ namespace BrideNor.PC.TaskManager
         {
             Debug.Log("requestList"+list.Count);
             yield return mRequest.Request(list);
-            responseHandle?.Invoke();
-            Release();
+            try
+            {
+                responseHandle?.Invoke();
+            }
+            finally
+            {
+                Release();
+            }
         }
     }
 }
